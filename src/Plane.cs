@@ -16,9 +16,8 @@ public struct Plane
 
 	public Vector3 ProjectPoint(Vector3 point)
 	{
-		float num = Vector3.Dot(this.normal, point);
 		// Subtracts the signed distance along the unit normal, landing the point on the plane.
-		return point - this.normal * (num + this.Offset);
+		return point - this.normal * (Vector3.Dot(this.normal, point) + this.Offset);
 	}
 
 	public float GetDistance(Vector3 point)
